@@ -1,0 +1,185 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+using branetec_Splitter;
+
+// The forms share the registry key and yardimFrm's static fields.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FileSplitter.Tests
+{
+    static class Yardimci
+    {
+        public const string anahtar = @"Software\branetecSplitter\langC";
+
+        public static void Sta(Action is_)
+        {
+            Exception hata = null;
+            Thread thread = new Thread(() => { try { is_(); } catch (Exception ex) { hata = ex; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (hata != null) { throw new Exception("STA thread failed", hata); }
+        }
+
+        /// <summary>
+        /// Saves a language code as the start does; null removes the key.
+        /// </summary>
+        public static void DilKaydet(string dil)
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(anahtar, false);
+            if (dil != null) { Registry.LocalMachine.CreateSubKey(anahtar).SetValue("langC", dil); }
+        }
+
+        public static string Metin(Control frm, string ad)
+        {
+            return frm.Controls.Find(ad, true)[0].Text;
+        }
+
+        /// <summary>
+        /// Raises a link click as the designer wires it.
+        /// </summary>
+        public static void LinkTikla(Control frm, string ad)
+        {
+            LinkLabel link = (LinkLabel)frm.Controls.Find(ad, true)[0];
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+    }
+
+    public class langFrmTests
+    {
+        [Fact]
+        public void GermanFlagSetsCode3AndHidesWindow()
+        {
+            Yardimci.Sta(() =>
+            {
+                langFrm frm = new langFrm();
+                frm.Show();
+                ((Button)frm.Controls.Find("btnDe", true)[0]).PerformClick();
+                Assert.Equal("3", frm.dil);
+                Assert.False(frm.kapat);
+                Assert.False(frm.Visible);
+                frm.Dispose();
+            });
+        }
+
+        [Fact]
+        public void ClosedWithoutChoiceSetsKapat()
+        {
+            Yardimci.Sta(() =>
+            {
+                langFrm frm = new langFrm();
+                frm.Show();
+                frm.Close();
+                Assert.True(frm.kapat);
+            });
+        }
+    }
+
+    public class ProgramTests
+    {
+        static T Bekle<T>() where T : Form
+        {
+            for (int i = 0; i < 200; i++)
+            {
+                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+                if (frm != null) { return frm; }
+                Thread.Sleep(50);
+            }
+            throw new TimeoutException(typeof(T).Name + " did not open");
+        }
+
+        Exception hata;
+        Thread start;
+
+        void Baslat()
+        {
+            Yardimci.DilKaydet(null);
+            start = new Thread(() =>
+            {
+                try { typeof(langFrm).Assembly.EntryPoint.Invoke(null, null); }
+                catch (Exception ex) { hata = ex; }
+            });
+            start.SetApartmentState(ApartmentState.STA);
+            start.Start();
+        }
+
+        [Fact]
+        public void EnglishChoiceIsSavedAndOpensEnglishHelp()
+        {
+            Baslat();
+            langFrm dilFrm = Bekle<langFrm>();
+            dilFrm.Invoke((Action)(() => ((Button)dilFrm.Controls.Find("btnEn", true)[0]).PerformClick()));
+            yardimFrm frm = Bekle<yardimFrm>();
+            Assert.Equal("Help", (string)frm.Invoke((Func<string>)(() => frm.Text)));
+            Assert.Equal("2", Registry.LocalMachine.OpenSubKey(Yardimci.anahtar).GetValue("langC"));
+
+            frm.Invoke((Action)frm.Close);
+            Assert.True(start.Join(10000));
+            Assert.Null(hata);
+        }
+
+        [Fact]
+        public void LanguageWindowClosedEndsWithNothingSaved()
+        {
+            Baslat();
+            langFrm dilFrm = Bekle<langFrm>();
+            dilFrm.Invoke((Action)dilFrm.Close);
+            Assert.True(start.Join(10000));
+            Assert.Null(hata);
+            Assert.Null(Registry.LocalMachine.OpenSubKey(Yardimci.anahtar));
+        }
+    }
+
+    public class yardimFrmTests
+    {
+        static void Ac(string dil, Action<yardimFrm> kontrol)
+        {
+            Yardimci.DilKaydet(dil);
+            Yardimci.Sta(() =>
+            {
+                yardimFrm frm = new yardimFrm();
+                frm.Show();
+                kontrol(frm);
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void SavedCodeGivesThatLanguage()
+        {
+            Ac("3", frm =>
+            {
+                Assert.Equal("Hilfe", frm.Text);
+                Assert.Equal("Was ist branetec Splitter ? ", Yardimci.Metin(frm, "gbyardim"));
+                Assert.Equal("Anzahl der Zeilen", Yardimci.Metin(frm, "lblSatirsayisi"));
+                Assert.StartsWith("Wir werden feststellen", Yardimci.Metin(frm, "txtYardimIcerik"));
+            });
+        }
+
+        [Fact]
+        public void NoSavedKeyGivesTurkish()
+        {
+            Ac(null, frm =>
+            {
+                Assert.Equal("Yardım", frm.Text);
+                Assert.StartsWith("Elimizdeki büyük dosyaları", Yardimci.Metin(frm, "txtYardimIcerik"));
+            });
+        }
+
+        [Fact]
+        public void TopicLinkSwapsBodyInSameLanguage()
+        {
+            Ac("2", frm =>
+            {
+                Yardimci.LinkTikla(frm, "lblParca");
+                Assert.Equal("Will be divided into several parts of the file is determined.", Yardimci.Metin(frm, "txtYardimIcerik"));
+            });
+        }
+    }
+}
