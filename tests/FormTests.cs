@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -180,6 +181,31 @@ namespace FileSplitter.Tests
                 Yardimci.LinkTikla(frm, "lblParca");
                 Assert.Equal("Will be divided into several parts of the file is determined.", Yardimci.Metin(frm, "txtYardimIcerik"));
             });
+        }
+
+        [Fact]
+        public void VendorLinkOpensVendorAddress()
+        {
+            // A program of the test's own stands in for the browser, as stubs/ does for a run.
+            string klasor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string adres = Path.Combine(klasor, "adres");
+            Directory.CreateDirectory(Path.Combine(klasor, "http:"));
+            string tarayici = Path.Combine(klasor, "http:", "www.vendor.example");
+            File.WriteAllText(tarayici, "#!/bin/sh\necho \"${0#" + klasor + "/}\" > " + adres + ".yeni && mv " + adres + ".yeni " + adres + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + tarayici + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", klasor + ":" + path);
+            try
+            {
+                Ac("2", frm => Yardimci.LinkTikla(frm, "llBranetec"));
+                for (int i = 0; i < 100 && !File.Exists(adres); i++) { Thread.Sleep(100); }
+                Assert.Equal("http://www.vendor.example", File.ReadAllText(adres).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(klasor, true);
+            }
         }
     }
 }
