@@ -22,8 +22,9 @@ namespace FileSplitter.Tests
             Exception hata = null;
             Thread thread = new Thread(() => { try { is_(); } catch (Exception ex) { hata = ex; } });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            Assert.True(thread.Join(30000), "STA thread hung");
             if (hata != null) { throw new Exception("STA thread failed", hata); }
         }
 
@@ -84,55 +85,45 @@ namespace FileSplitter.Tests
 
     public class ProgramTests
     {
-        static T Bekle<T>() where T : Form
+        /// <summary>
+        /// A step that runs once on the start's own thread, when its loop is idle with a window of the type shown.
+        /// </summary>
+        static EventHandler Adim<T>(Action<T> is_) where T : Form
         {
-            for (int i = 0; i < 200; i++)
+            EventHandler adim = null;
+            adim = (s, e) =>
             {
-                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
-                if (frm != null) { return frm; }
-                Thread.Sleep(50);
-            }
-            throw new TimeoutException(typeof(T).Name + " did not open");
+                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (frm == null) { return; }
+                Application.Idle -= adim;
+                is_(frm);
+            };
+            return adim;
         }
 
-        Exception hata;
-        Thread start;
-
-        void Baslat()
+        static void Calistir(params EventHandler[] adimlar)
         {
             Yardimci.DilKaydet(null);
-            start = new Thread(() =>
-            {
-                try { typeof(langFrm).Assembly.EntryPoint.Invoke(null, null); }
-                catch (Exception ex) { hata = ex; }
-            });
-            start.SetApartmentState(ApartmentState.STA);
-            start.Start();
+            foreach (EventHandler adim in adimlar) { Application.Idle += adim; }
+            try { Yardimci.Sta(() => typeof(langFrm).Assembly.EntryPoint.Invoke(null, null)); }
+            finally { foreach (EventHandler adim in adimlar) { Application.Idle -= adim; } }
         }
 
         [Fact]
         public void EnglishChoiceIsSavedAndOpensEnglishHelp()
         {
-            Baslat();
-            langFrm dilFrm = Bekle<langFrm>();
-            dilFrm.Invoke((Action)(() => ((Button)dilFrm.Controls.Find("btnEn", true)[0]).PerformClick()));
-            yardimFrm frm = Bekle<yardimFrm>();
-            Assert.Equal("Help", (string)frm.Invoke((Func<string>)(() => frm.Text)));
+            string baslik = null;
+            Calistir(
+                Adim<langFrm>(f => ((Button)f.Controls.Find("btnEn", true)[0]).PerformClick()),
+                Adim<yardimFrm>(f => { baslik = f.Text; f.Close(); }));
+            Assert.Equal("Help", baslik);
             Assert.Equal("2", Registry.LocalMachine.OpenSubKey(Yardimci.anahtar).GetValue("langC"));
-
-            frm.Invoke((Action)frm.Close);
-            Assert.True(start.Join(10000));
-            Assert.Null(hata);
         }
 
         [Fact]
         public void LanguageWindowClosedEndsWithNothingSaved()
         {
-            Baslat();
-            langFrm dilFrm = Bekle<langFrm>();
-            dilFrm.Invoke((Action)dilFrm.Close);
-            Assert.True(start.Join(10000));
-            Assert.Null(hata);
+            Calistir(Adim<langFrm>(f => f.Close()));
             Assert.Null(Registry.LocalMachine.OpenSubKey(Yardimci.anahtar));
         }
     }
@@ -146,8 +137,8 @@ namespace FileSplitter.Tests
             {
                 yardimFrm frm = new yardimFrm();
                 frm.Show();
-                kontrol(frm);
-                frm.Close();
+                try { kontrol(frm); }
+                finally { frm.Close(); }
             });
         }
 
