@@ -51,7 +51,7 @@ namespace branetec_Splitter
             // No key means no language was saved, so Turkish is used. Otherwise the value must be
             // integer text from 1 to 3.
             if (register == null) { dilKodu = 1; }
-            else { dilKodu = Convert.ToInt32(register.GetValue("langC").ToString()); }
+            else { dilKodu = Convert.ToInt32(register.GetValue("langC").ToString()); register.Close(); }
 
             #region Türkçe
             // Add copies the struct, so refilling the same variable for the next language leaves
